@@ -11,12 +11,23 @@ namespace example {
     public class Program {
         public static int Main(string[] args) {
             MonitorIdList mList;
+            if (args.Length == 0) {
+                Console.Error.WriteLine("usage: example <request.xml>");
+                return 1;
+            }
             try {
                 using (StreamReader reader = new StreamReader(args[0])) {
                     mList = (MonitorIdList)new XmlSerializer(typeof(MonitorIdList)).Deserialize(reader);
                 }
             } catch (InvalidOperationException e) {
                 Console.Error.WriteLine(e.InnerException != null ? e.Message + " " + e.InnerException.Message : e.Message);
+                return 1;
+            } catch (IOException e) {
+                Console.Error.WriteLine(e.Message);
+                return 1;
+            }
+            if (mList.monitorId == null) {
+                Console.Error.WriteLine("The request names no monitorId.");
                 return 1;
             }
             EntryPointSynchronous ep = new entryPoint();

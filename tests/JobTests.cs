@@ -127,6 +127,32 @@ namespace tests {
             Assert.Contains("<errorNotify xmlns=\"\">", xml);
         }
 
+        [Fact]
+        public void HostAnswersTheRequestWithEachReply() {
+            string request = Path.GetTempFileName();
+            File.WriteAllText(request, Write(typeof(MonitorIdList), new MonitorIdList { monitorId = new MonitorId[] { new MonitorId { id = 1 } } }));
+            StringWriter output = new StringWriter();
+            TextWriter stdout = Console.Out;
+            Console.SetOut(output);
+            try {
+                Assert.Equal(0, example.Program.Main(new string[] { request }));
+            } finally {
+                Console.SetOut(stdout);
+            }
+            Assert.Contains("xsi:type=\"DAWaveform\"", output.ToString());
+            Assert.Contains("<ErrorNotify", output.ToString());
+        }
+
+        [Fact]
+        public void HostRefusesRequestsItCannotRead() {
+            string empty = Path.GetTempFileName();
+            File.WriteAllText(empty, "<MonitorIdList xmlns=\"http://www.mimosa.org/OSACBMV3-1j\" />");
+
+            Assert.Equal(1, example.Program.Main(new string[] { empty }));
+            Assert.Equal(1, example.Program.Main(new string[] { empty + ".missing" }));
+            Assert.Equal(1, example.Program.Main(new string[0]));
+        }
+
         [Theory]
         [InlineData("<MonitorIdList xmlns=\"urn:other\" />", typeof(MonitorIdList))]
         [InlineData("<osacbm:DataEvent xmlns:osacbm=\"http://www.mimosa.org/OSACBMV3-1j\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xsi:type=\"osacbm:NoSuchEvent\" />", typeof(DataEvent))]
