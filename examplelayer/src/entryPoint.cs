@@ -10,12 +10,10 @@ namespace examplelayer {
         public override DataEvent epRequestDataEvent(MonitorId m) {
             // A DAWaveform is returned as the DataEvent, so callers that check the concrete type
             // always get a waveform, and it is left at its defaults.
-            DAWaveform eventRtn = new DAWaveform();
-            return eventRtn;
+            return new DAWaveform();
         }
         public override DataEventSet epRequestDataEventSet(MonitorIdList mList) {
-            DataEventSet DEventSet = new DataEventSet();
-            return DEventSet;
+            return new DataEventSet();
         }
         /// <summary>
         /// Status is always 0 whatever RequestID is passed, including IDs never issued.
@@ -27,9 +25,7 @@ namespace examplelayer {
             return 0;
         }
         public override Configuration epRequestConfig(ConfigRequest configRequest) {
-            Configuration cRtn = new Configuration();
-            
-            return cRtn;
+            return new Configuration();
         }
         public override ExplanationDataSet epRequestExplanationDataSet(MonitorIdList mList) {
             ExplanationDataSet edSet = new ExplanationDataSet();
@@ -62,14 +58,12 @@ namespace examplelayer {
         public override void epNotifyControl(ControlChange controlChange) {
         }
         public override ControlInfo epRequestControl(ControlInfoRequest controlInfoRequest) {
-            ControlInfo CI = new ControlInfo();
-            return CI;
+            return new ControlInfo();
         }
         public override void epNotifyApp(AppNotify appNotify) {
         }
         public override AppRequestRtn epRequestApp(AppRequest appRequest) {
-            AppRequestRtn ARtn = new AppRequestRtn();
-            return ARtn;
+            return new AppRequestRtn();
         }
         public override ErrorNotify epRequestErr(ErrorRequest errorRequest) {
             ErrorNotify ENRtn = new ErrorNotify();
